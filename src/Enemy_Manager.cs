@@ -1,0 +1,46 @@
+using UnityEngine;
+
+public class Enemy_Manager : MonoBehaviour {
+
+	public GameObject _New__Enemy;
+
+	float Temp_Time , Next_Anim_Time = 3f;
+	void Start () {
+		Temp_Time = Time.time;
+		// Time.time follows the time scale, so it stays frozen and no enemy can spawn until
+		// timeScale is raised above zero.
+		Time.timeScale = 0;
+	}
+	void Update () {
+	
+	}
+
+	public void New_Enemy (Vector3 enim_position)
+	{
+		print ("new enemy should come");
+
+		int temp = Random.Range (0, 20);
+		// At most one spawn per 3 seconds of scaled time; calls in between are dropped, not
+		// queued.
+		if(Time.time > Temp_Time + Next_Anim_Time)
+		{
+		// Integer Random.Range excludes 20, so x shifts by 0 to 19; for example, position (10,0,0)
+		// gives up to (29,0,150).
+		Instantiate(_New__Enemy , new Vector3(enim_position.x + temp , enim_position.y , enim_position.z + 150) , Quaternion.identity);
+		
+			Temp_Time = Time.time;
+		}
+	}
+	public void Send_New_Enemy (Vector3 enim_position)
+	{
+		print ("new enemy should come");
+		
+		int temp = Random.Range (0, 20);
+		if(Time.time > Temp_Time + Next_Anim_Time)
+		{
+			Instantiate(_New__Enemy , new Vector3(enim_position.x + temp , enim_position.y , enim_position.z + 200) , Quaternion.identity);
+			
+			Temp_Time = Time.time;
+		}
+	}
+}
