@@ -7,9 +7,7 @@ public class Enemy_Manager : MonoBehaviour {
 	float Temp_Time , Next_Anim_Time = 3f;
 	void Start () {
 		Temp_Time = Time.time;
-		// Time.time follows the time scale, so it stays frozen and no enemy can spawn until
-		// timeScale is raised above zero.
-		Time.timeScale = 0;
+		Time.timeScale = 1;
 	}
 	void Update () {
 	

@@ -1,4 +1,4 @@
-// A plain stand-in for Unity's engine: what the scripts, host and tests use.
+// A plain stand-in for Unity's engine.
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -21,7 +21,7 @@ public class MonoBehaviour : Object {
 }
 
 public class GameObject : Object {
-	public static List<GameObject> scene = new List<GameObject> ();
+	public static List<GameObject> scene = new ();
 	public string tag;
 	public bool activeSelf = true;
 	public Vector3 position;

@@ -30,4 +30,20 @@ public class GameTests {
 			return Application.openedURL;
 		}).Where (url => url != null).Distinct ().Count ());
 	}
+
+	[Fact]
+	public void EnemySpawnsAtMostOnceEveryThreeSeconds () {
+		Vector3 at = new Vector3 (10, 0, 0);
+		Program.enemyManager.New_Enemy (at);
+		Assert.Empty (Program.Enemies ());
+		Program.Pass (4);
+		Program.enemyManager.New_Enemy (at);
+		Program.enemyManager.New_Enemy (at);
+		Vector3 first = Assert.Single (Program.Enemies ()).position;
+		Assert.InRange (first.x, 10, 29);
+		Assert.Equal (new Vector3 (first.x, 0, 150), first);
+		Program.Pass (4);
+		Program.enemyManager.Send_New_Enemy (at);
+		Assert.Equal (200, Program.Enemies ()[1].position.z);
+	}
 }
